@@ -45,7 +45,7 @@ namespace Belvirix.Mars.ConnectionWizard
 			{
 				DHCPEntry rec = this.ClientList[i];
 
-				// Matches only entries whose MAC was stored in upper case.
+				// Stored MACs are upper-cased, so the lookup ignores case.
 				if (rec != null && rec.MAC == MAC.ToUpper())
 				{
 					result = true;
@@ -65,7 +65,7 @@ namespace Belvirix.Mars.ConnectionWizard
 				// Mark the given IP as used by the given MAC address
 				DHCPEntry obj = new DHCPEntry();
 				obj.Address = i;
-				obj.MAC = MAC;
+				obj.MAC = MAC.ToUpper();
 
 				this.ClientList[i] = obj;		// associate value with array index
 			}
