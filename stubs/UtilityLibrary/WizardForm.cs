@@ -251,10 +251,26 @@ namespace UtilityLibrary.Wizards
 			return currentPage() != null && currentPage().FinishPage;
 		}
 
+		/// <summary>
+		/// Opens on the page of PageIndex (the first when none was kept) and raises PageShown for it.
+		/// </summary>
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
 			showPage();
+			raisePageShown(0);
+		}
+
+		/// <summary>
+		/// Sender and e.CurrentPage are the page now shown: ConnWizForm keeps the sender as the last
+		/// page shown, and reads it at the next move as the page just left.
+		/// </summary>
+		private void raisePageShown(int step)
+		{
+			if (PageShown != null && currentPage() != null)
+			{
+				PageShown(currentPage(), new EventNextArgs(currentPage(), step));
+			}
 		}
 
 		private void showPage()
@@ -306,12 +322,11 @@ namespace UtilityLibrary.Wizards
 		}
 
 		/// <summary>
-		/// Moves step pages (back when negative) and raises PageShown with the page left as sender.
-		/// A move past either end stays on the page.
+		/// Moves step pages (back when negative) and raises PageShown. A move past either end stays on
+		/// the page.
 		/// </summary>
 		private void move(int step)
 		{
-			WizardPageBase left = currentPage();
 			int index = m_pageIndex + step;
 			if (step == 0 || index < 0 || index >= m_pages.Count)
 			{
@@ -319,10 +334,7 @@ namespace UtilityLibrary.Wizards
 			}
 			m_pageIndex = index;
 			showPage();
-			if (PageShown != null)
-			{
-				PageShown(left, new EventNextArgs(currentPage(), step));
-			}
+			raisePageShown(step);
 		}
 
 		private void closeWizard()
