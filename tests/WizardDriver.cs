@@ -66,7 +66,12 @@ namespace Belvirix.Mars.ConnectionWizard.Tests
 
 		public T find<T>(string name) where T : Control
 		{
-			return (T)Form.Controls.Find(name, true)[0];
+			return findIn<T>(Form, name);
+		}
+
+		public static T findIn<T>(Control parent, string name) where T : Control
+		{
+			return (T)parent.Controls.Find(name, true)[0];
 		}
 
 		public WizardForm Wizard
@@ -181,6 +186,49 @@ namespace Belvirix.Mars.ConnectionWizard.Tests
 				}
 			};
 			m_dialogTimer.Start();
+		}
+
+		/// <summary>
+		/// A private field of o (the texts that Mono's message box and tool tip show are kept so).
+		/// </summary>
+		public static object field(object o, string name)
+		{
+			for (Type t = o.GetType(); t != null; t = t.BaseType)
+			{
+				System.Reflection.FieldInfo f = t.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+				if (f != null)
+				{
+					return f.GetValue(o);
+				}
+			}
+			throw new MissingFieldException(o.GetType().Name, name);
+		}
+
+		/// <summary>
+		/// Answers the next message box with answer and returns its text once it has closed.
+		/// </summary>
+		public Func<string> answerMessage(DialogResult answer)
+		{
+			string text = null;
+			whenShown("MessageBoxForm", f =>
+			{
+				text = (string)field(f, "msgbox_text");
+				f.DialogResult = answer;
+			});
+			return () =>
+			{
+				waitFor(() => text != null);
+				return text;
+			};
+		}
+
+		/// <summary>
+		/// The text of the balloon the form shows, or null when none shows.
+		/// </summary>
+		public string balloonText()
+		{
+			Control window = (Control)field(field(Form, "toolTip"), "tooltip_window");
+			return window != null && window.Visible ? window.Text : null;
 		}
 
 		public void Dispose()
