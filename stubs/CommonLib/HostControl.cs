@@ -2,7 +2,6 @@
 // the connection to one unit, a stand-in that reads and writes that unit's file in the stand-in network
 // (SimulatedUnit) instead of talking to a device.
 using System;
-using System.Collections.Generic;
 using System.IO;
 
 namespace Belvirix.Mars.CommonLib
@@ -63,12 +62,7 @@ namespace Belvirix.Mars.CommonLib
 		/// </summary>
 		public void getAllControllerValues(ref ushort[] values)
 		{
-			SimulatedUnit unit = SimulatedUnit.find(m_unitIP);
-			if (unit == null)
-			{
-				return;
-			}
-			string[] parts = unit.Registry.getValue("controller values").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+			string[] parts = getUnitList("controller values");
 			for (int i = 0; i < parts.Length && i < values.Length; i++)
 			{
 				values[i] = ushort.Parse(parts[i]);
@@ -90,13 +84,7 @@ namespace Belvirix.Mars.CommonLib
 
 		public eAnalogControlMode[] getAnalogPortModes()
 		{
-			SimulatedUnit unit = SimulatedUnit.find(m_unitIP);
-			if (unit == null)
-			{
-				return new eAnalogControlMode[0];
-			}
-			string[] parts = unit.Registry.getValue("analog port modes").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-			return Array.ConvertAll(parts, p => (eAnalogControlMode)Enum.Parse(typeof(eAnalogControlMode), p.Trim()));
+			return Array.ConvertAll(getUnitList("analog port modes"), p => (eAnalogControlMode)Enum.Parse(typeof(eAnalogControlMode), p.Trim()));
 		}
 
 		public bool setAnalogPortModes(eAnalogControlMode[] modes)
@@ -121,6 +109,15 @@ namespace Belvirix.Mars.CommonLib
 			unit.Registry.setValue("analog port modes", "");
 			unit.save();
 			return true;
+		}
+
+		/// <summary>
+		/// The connected unit's comma-separated value for key; empty when the unit does not answer.
+		/// </summary>
+		private string[] getUnitList(string key)
+		{
+			string value = getServerString(key, m_unitIP, m_pcIP);
+			return value.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 		}
 
 		private bool setUnitValue(string key, string value)
