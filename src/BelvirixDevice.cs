@@ -40,6 +40,7 @@ namespace Belvirix.Mars.ConnectionWizard
 				ipAddress = item.SubItems[3].Text;
 				macAddress = item.SubItems[4].Text;
 				fwVersion = item.SubItems[5].Text;
+				mbInit = true;
 			}
 			catch (Exception)
 			{
