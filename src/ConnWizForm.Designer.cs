@@ -226,6 +226,7 @@ namespace Belvirix.Mars.ConnectionWizard
            
             dlg.ShowDialog(this);
             dlg.Close();
+            m_hostControl.connectToUnit(incomingIP, pcIP);
             Application.DoEvents();
             if (dlg.DialogResult == DialogResult.Yes)
             {
@@ -828,8 +829,11 @@ namespace Belvirix.Mars.ConnectionWizard
 			string strRslt = "NA";
 
 			uint deviceIP = ControlNetCom.formatIpAddress(ipDeviceStr, false);
+			uint incomingIP = m_hostControl.getIPAddress();
+			uint pcIP = m_hostControl.getPCIPAddress();
 			m_hostControl.connectToUnit(deviceIP, ControlNetCom.formatIpAddress(discoveryIPAddressFull, false));
 			strRslt = m_hostControl.getFirmwareVersion(); 
+			m_hostControl.connectToUnit(incomingIP, pcIP);
 
 			return (strRslt);
 		}
