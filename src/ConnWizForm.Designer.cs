@@ -946,6 +946,11 @@ namespace Belvirix.Mars.ConnectionWizard
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+				connectionTimer.Dispose();
+			}
 			base.Dispose( disposing );
 		}
 
