@@ -790,8 +790,12 @@ namespace Belvirix.Mars.ConnectionWizard
 			{
 				doDiscovery(false, null);
 			}
-			catch (System.Exception)
+			catch (System.Exception ex)
 			{
+				this.lvwDiscoveredUnits.Items.Clear();
+				this.Cursor = this.DefaultCursor;
+				wizardControl.BackButtonEnabled = true;
+				MessageBox.Show(ex.Message, "Communication Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			finally
 			{
