@@ -786,6 +786,7 @@ namespace Belvirix.Mars.ConnectionWizard
 			cmdRefreshList.Enabled = false;
 			cmdUnitProperties.Enabled = false;
 			Application.DoEvents();
+			bool saveBackBtn = wizardControl.BackButtonEnabled;
 			try
 			{
 				doDiscovery(false, null);
@@ -794,7 +795,7 @@ namespace Belvirix.Mars.ConnectionWizard
 			{
 				this.lvwDiscoveredUnits.Items.Clear();
 				this.Cursor = this.DefaultCursor;
-				wizardControl.BackButtonEnabled = true;
+				wizardControl.BackButtonEnabled = saveBackBtn;
 				MessageBox.Show(ex.Message, "Communication Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			finally
